@@ -1,0 +1,7 @@
+using UnityEngine;
+using UnityEngine.Scripting;
+using Unity.VisualScripting;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+}
