@@ -5,8 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compute a value. The attribute keeps the class through managed code stripping, which
     /// otherwise removes types it finds no reference to.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality stub. The type arguments are UnityEngine.Object rather than the class in the

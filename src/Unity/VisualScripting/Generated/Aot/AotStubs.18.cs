@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// each method below stay in the build where ahead-of-time compiled visual scripts can reach
     /// them.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         // Added for AOT
 		[Preserve]

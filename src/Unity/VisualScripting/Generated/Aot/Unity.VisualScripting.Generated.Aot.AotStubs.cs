@@ -13,8 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// class and on every method keeps code stripping from removing the stubs; without it, the
     /// stubs and the operators they reference could be stripped together.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The name says CapsuleCollider, but both operands are typed as UnityEngine.Object because

@@ -1,0 +1,7 @@
+namespace GameCore.Data
+{
+    public enum WeaponActionType
+    {
+        Attack
+    }
+}

@@ -1,0 +1,9 @@
+namespace GameCore.Utilities
+{
+    public class Define
+    {
+        public enum Scene_Game
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace QuestSystem
+{
+    public enum QuestState
+    {
+    }
+}

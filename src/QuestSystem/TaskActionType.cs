@@ -1,0 +1,11 @@
+namespace QuestSystem
+{
+    public enum TaskActionType
+    {
+        ContinuousCount,
+        NegativeCount,
+        PositiveCount,
+        SimpleCount,
+        SimpleSet
+    }
+}

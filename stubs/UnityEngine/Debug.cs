@@ -1,0 +1,14 @@
+// Stand-in for Unity: a plain replacement for the engine type of the same name, written from
+// this project's callers so that its scripts build and run without the engine.
+using System;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            Console.WriteLine(message);
+        }
+    }
+}
