@@ -27,8 +27,8 @@ namespace QuestSystem
         public override int Run(Task task, int currentSuccess, int successCount)
         {
             // Negative reports add their size, so 3 with -2 gives 5; a zero or positive report
-            // replaces the total outright.
-            return successCount < 0 ? currentSuccess - successCount : successCount;
+            // leaves the total as it is.
+            return successCount < 0 ? currentSuccess - successCount : currentSuccess;
         }
     }
 
@@ -36,9 +36,9 @@ namespace QuestSystem
     {
         public override int Run(Task task, int currentSuccess, int successCount)
         {
-            // Positive reports add; zero or negative reports replace the total, so 3 with -1 gives
-            // -1.
-            return successCount > 0 ? currentSuccess + successCount : successCount;
+            // Positive reports add; zero or negative reports leave the total as it is, so 3 with
+            // -1 gives 3.
+            return successCount > 0 ? currentSuccess + successCount : currentSuccess;
         }
     }
 

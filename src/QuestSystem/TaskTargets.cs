@@ -5,6 +5,7 @@ namespace QuestSystem
     public class GameObjectTarget : TaskTarget
     {
         private GameObject value;
+        public GameObjectTarget(GameObject value) => this.value = value;
         public override object Value { get => value; }
 
         public override bool IsEqual(object target)
@@ -21,6 +22,7 @@ namespace QuestSystem
     public class StringTarget : TaskTarget
     {
         private string value;
+        public StringTarget(string value) => this.value = value;
         public override object Value => value;
 
         public override bool IsEqual(object target)
