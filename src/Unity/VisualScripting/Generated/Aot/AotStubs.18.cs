@@ -13,7 +13,6 @@ namespace Unity.VisualScripting.Generated.Aot
     /// </summary>
     public partial class AotStubs
     {
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
         {
@@ -31,7 +30,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
         {
@@ -44,7 +42,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
@@ -57,7 +54,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
         {
@@ -71,7 +67,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
         {
@@ -83,7 +78,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
@@ -94,7 +88,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
         {
@@ -106,7 +99,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
         {
@@ -118,7 +110,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
@@ -131,7 +122,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
         {
@@ -143,7 +133,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
         {
@@ -155,7 +144,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
@@ -166,7 +154,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
         {
@@ -178,7 +165,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
         {
@@ -190,7 +176,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
@@ -203,7 +188,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
         {
@@ -215,7 +199,6 @@ namespace Unity.VisualScripting.Generated.Aot
             f0.Invoke(null);
         }
 
-        // Added for AOT
 		[Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
         {
