@@ -17,14 +17,14 @@ namespace Unity.VisualScripting.Generated.Aot {
             // Scene is a struct, so this invoker is closed over value types. AOT compilers
             // generate separate code for each value-type instantiation and cannot reuse shared
             // reference-type code, which is why the Scene operator needs its own stub.
-            var StaticFunctionInvoker_19325 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.SceneManagement.Scene, UnityEngine.SceneManagement.Scene, bool>(null);
             // Operators are static, so the target slot is null. The two arguments give the typed
             // Invoke overload values of exactly the right types.
-            StaticFunctionInvoker_19325.Invoke(null, left, right);
+            invoker.Invoke(null, left, right);
             // This call passes only the target, so it reaches the other Invoke overload. Both
             // overloads then get compiled for these type arguments, not just the one with typed
             // parameters.
-            StaticFunctionInvoker_19325.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PlayerConnection's truth test is inherited from UnityEngine.Object, so the body mentions
@@ -44,9 +44,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The type arguments must match the operator's declared signature exactly: one
             // UnityEngine.Object in, bool out. Any other argument type would close a different
             // generic type and leave this one uncompiled.
-            var StaticFunctionInvoker_30047 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30047.Invoke(null, targetObject);
-            StaticFunctionInvoker_30047.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PlayerConnection equality. Like the truth test, it resolves to the operator on
@@ -63,9 +63,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             var result = leftObject == rightObject;
             // This same closed invoker type recurs in every equality and inequality stub below,
             // because all of them use UnityEngine.Object operands.
-            var StaticFunctionInvoker_30049 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30049.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30049.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality()
@@ -75,9 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             // != is a separate op_Inequality method, not derived from ==, so it needs its own
             // reference even though its body mirrors the equality stub.
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30057 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30057.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30057.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The three GraphicsSettings stubs mirror the PlayerConnection ones. They have the same
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30186 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30186.Invoke(null, targetObject);
-            StaticFunctionInvoker_30186.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_GraphicsSettings_op_Equality()
@@ -98,9 +98,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30188 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30188.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30188.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_GraphicsSettings_op_Inequality()
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30196 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30196.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30196.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// RenderPipelineAsset stubs. A null pipeline asset reference tests false through this
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30214 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30214.Invoke(null, targetObject);
-            StaticFunctionInvoker_30214.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Equality()
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30216 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30216.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30216.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Inequality()
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30224 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30224.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30224.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// RenderPipelineGlobalSettings stubs. Its operators come from UnityEngine.Object, so the
@@ -154,9 +154,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30242 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30242.Invoke(null, targetObject);
-            StaticFunctionInvoker_30242.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Equality()
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30244 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30244.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30244.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Inequality()
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30252 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30252.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30252.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// SortingGroup stubs. A SortingGroup that has been destroyed still tests false and
@@ -187,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30270 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30270.Invoke(null, targetObject);
-            StaticFunctionInvoker_30270.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_SortingGroup_op_Equality()
@@ -197,9 +197,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30272 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30272.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30272.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rendering_SortingGroup_op_Inequality()
@@ -207,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30280 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30280.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30280.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PlayableAsset stubs. They are again closed over UnityEngine.Object rather than over
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30298 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30298.Invoke(null, targetObject);
-            StaticFunctionInvoker_30298.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Equality()
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30300 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30300.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30300.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Inequality()
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30308 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30308.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30308.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// RayTracingShader stubs. Only the method names refer to the type; the bodies reference
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30326 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30326.Invoke(null, targetObject);
-            StaticFunctionInvoker_30326.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Equality()
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30328 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30328.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30328.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Inequality()
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30336 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30336.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30336.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PlayableDirector stubs for the truth test, == and !=. Each of the three operators is a
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30354 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30354.Invoke(null, targetObject);
-            StaticFunctionInvoker_30354.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableDirector_op_Equality()
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30356 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30356.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30356.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableDirector_op_Inequality()
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30364 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30364.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30364.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// GUISkin stubs. Comparing two null skins with == yields true and with != yields false,
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30386 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30386.Invoke(null, targetObject);
-            StaticFunctionInvoker_30386.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GUISkin_op_Equality()
@@ -329,9 +329,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30388 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30388.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30388.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GUISkin_op_Inequality()
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30396 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30396.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30396.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// ParticleSystem stubs. These compile to the same instantiations as the rendering stubs
@@ -352,9 +352,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30414 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30414.Invoke(null, targetObject);
-            StaticFunctionInvoker_30414.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystem_op_Equality()
@@ -362,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30416 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30416.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30416.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystem_op_Inequality()
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30424 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30424.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30424.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// ParticleSystemRenderer stubs. The conversion to bool takes no other argument, so the
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30442 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30442.Invoke(null, targetObject);
-            StaticFunctionInvoker_30442.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystemRenderer_op_Equality()
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30444 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30444.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30444.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystemRenderer_op_Inequality()
@@ -405,9 +405,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30452 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30452.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30452.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// ParticleSystemForceField stubs. The equality invoker has two inputs and one bool output,
@@ -418,9 +418,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30470 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30470.Invoke(null, targetObject);
-            StaticFunctionInvoker_30470.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Equality()
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30472 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30472.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30472.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Inequality()
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30480 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30480.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30480.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// ArticulationBody stubs. They use the same truth test as the other components, false for
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30498 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30498.Invoke(null, targetObject);
-            StaticFunctionInvoker_30498.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ArticulationBody_op_Equality()
@@ -461,9 +461,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30500 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30500.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30500.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ArticulationBody_op_Inequality()
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30508 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30508.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30508.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// PhysicMaterial stubs. PhysicMaterial is an asset rather than a component, but it still
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30526 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30526.Invoke(null, targetObject);
-            StaticFunctionInvoker_30526.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicMaterial_op_Equality()
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30528 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30528.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30528.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_PhysicMaterial_op_Inequality()
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30536 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30536.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30536.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Rigidbody stubs. A Rigidbody field that was never assigned tests false here rather than
@@ -517,9 +517,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30554 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30554.Invoke(null, targetObject);
-            StaticFunctionInvoker_30554.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Equality()
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30556 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30556.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30556.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Rigidbody_op_Inequality()
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30564 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30564.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30564.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Collider stubs. Derived collider types such as MeshCollider and CapsuleCollider below
@@ -550,9 +550,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30582 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30582.Invoke(null, targetObject);
-            StaticFunctionInvoker_30582.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider_op_Equality()
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30584 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30584.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30584.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Collider_op_Inequality()
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30592 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30592.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30592.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// CharacterController stubs, following the same three-operator pattern as the collider
@@ -583,9 +583,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30610 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30610.Invoke(null, targetObject);
-            StaticFunctionInvoker_30610.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CharacterController_op_Equality()
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30612 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30612.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30612.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CharacterController_op_Inequality()
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30620 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30620.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30620.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// MeshCollider stubs. Because the bodies are typed on UnityEngine.Object, they carry no
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30638 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30638.Invoke(null, targetObject);
-            StaticFunctionInvoker_30638.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Equality()
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject == rightObject;
-            var StaticFunctionInvoker_30640 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30640.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30640.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MeshCollider_op_Inequality()
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot {
             UnityEngine.Object leftObject = default;
             UnityEngine.Object rightObject = default;
             var result = leftObject != rightObject;
-            var StaticFunctionInvoker_30648 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30648.Invoke(null, leftObject, rightObject);
-            StaticFunctionInvoker_30648.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, leftObject, rightObject);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// CapsuleCollider truth test, again compiled through UnityEngine.Object's bool conversion.
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot {
         {
             UnityEngine.Object targetObject = default;
             var result = (bool) targetObject;
-            var StaticFunctionInvoker_30666 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            StaticFunctionInvoker_30666.Invoke(null, targetObject);
-            StaticFunctionInvoker_30666.Invoke(null);
+            var invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, targetObject);
+            invoker.Invoke(null);
         }
     }
 }
