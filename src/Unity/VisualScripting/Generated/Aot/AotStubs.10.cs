@@ -25,8 +25,8 @@ namespace Unity.VisualScripting.Generated.Aot
     // taking the target alone, so each gets compiled code in the ahead-of-time build. Removing
     // either line can make a visual script that reaches that path fail only in the built player,
     // while the editor still runs it.
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     // The explicit cast runs UnityEngine.Object's implicit bool operator, which yields false for
     // null and for destroyed objects alike; with lhs null here the result is false. The result is
     // stored and then dropped only so the operator call stays in the method body.
@@ -46,8 +46,8 @@ namespace Unity.VisualScripting.Generated.Aot
     // two-parameter invoker in the bool conversion stub, so that stub does not cover the binary
     // operators.
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     // This calls UnityEngine.Object's overloaded ==, not reference equality, so a destroyed object
     // compares equal to null. With both operands null, as here, the result is true.
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
@@ -58,8 +58,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     // The overloaded != mirrors the == stub above. With both operands null it gives false, and a
     // destroyed object on one side with null on the other also gives false.
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
@@ -69,8 +69,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -79,8 +79,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -89,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -103,8 +103,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -113,8 +113,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -123,8 +123,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -132,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -142,8 +142,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -152,8 +152,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -161,8 +161,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -171,8 +171,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -181,8 +181,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -190,8 +190,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -200,8 +200,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -210,8 +210,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -224,8 +224,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -234,8 +234,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -244,8 +244,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -257,8 +257,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -267,8 +267,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -277,8 +277,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -286,8 +286,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -315,8 +315,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -325,8 +325,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -335,8 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -358,8 +358,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -368,8 +368,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -377,8 +377,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -387,8 +387,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -397,8 +397,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -406,8 +406,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -426,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -435,8 +435,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -445,8 +445,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -455,8 +455,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -464,8 +464,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -474,8 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -484,8 +484,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -497,8 +497,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -507,8 +507,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -517,8 +517,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -526,8 +526,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -536,8 +536,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -546,8 +546,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -555,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -565,8 +565,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -575,8 +575,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 
@@ -594,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs == rhs;
 		}
 
@@ -604,8 +604,8 @@ namespace Unity.VisualScripting.Generated.Aot
     Object lhs = null;
     Object rhs = null;
     StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-    invoker.Invoke((Object)null, lhs, rhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs, rhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = lhs != rhs;
 		}
 
@@ -617,8 +617,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
     Object lhs = null;
     StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-    invoker.Invoke((Object)null, lhs);
-    invoker.Invoke((Object)null);
+    invoker.Invoke(null, lhs);
+    invoker.Invoke(null);
     System.Boolean __invokeGenericCastTempValue0 = ((System.Boolean)lhs);
 		}
 

@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // needs to call a two-operand comparison. Writing the closed generic type out in code
             // lets the ahead-of-time compiler produce it. Without generated code at runtime, a
             // build could not create that instantiation on demand.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             // The operands go in the operator's parameter order, left then right. Swapping them
             // does not change the result for equality, but the order still has to match the
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // therefore != a live object and not != null. With both operands null, the result here
             // is false.
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var result = (bool) value;
             // This invoker has one parameter fewer than the comparison stubs: (Object) -> Boolean.
             // It is a separate closed generic type and needs its own reference.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             // The target is null for the static conversion, followed by the one value being
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -607,7 +607,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -710,7 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -723,7 +723,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -737,7 +737,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -754,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -767,7 +767,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -781,7 +781,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -798,7 +798,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -811,7 +811,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -825,7 +825,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -841,7 +841,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -854,7 +854,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -868,7 +868,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -884,7 +884,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);
@@ -897,7 +897,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left == right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -911,7 +911,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = default;
             UnityEngine.Object right = default;
             var result = (left != right);
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object leftArgument = left;
             UnityEngine.Object rightArgument = right;
@@ -928,7 +928,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value = default;
             var result = (bool) value;
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 
             UnityEngine.Object argument = value;
             invoker.Invoke(null, argument);

@@ -20,14 +20,14 @@ bool flag = (bool)g;
 // closed generic type. Under ahead-of-time compilation, a closed generic type that is never named
 // in code may not exist at runtime. The MethodInfo argument only satisfies the constructor
 // signature.
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 // This form passes the target (null for a static operator) plus one operand. It keeps the overload
 // that takes explicit arguments.
-invoker.Invoke((object)null, (object)g);
+invoker.Invoke(null, g);
 // This second call keeps the overload that takes only a target. Both overloads must appear because
 // the graph runtime may pick either one. If either call is removed, that path can be missing in
 // the build.
-invoker.Invoke((object)null);
+invoker.Invoke(null);
 		}
 		/// <summary>
 		/// Preserve on each stub keeps code stripping from removing the method. Nothing in the game
@@ -46,13 +46,13 @@ bool result = baseObj1 == baseObj2;
 // The two-operand invoker matches the operator's shape of two objects in and a bool out. The type
 // arguments must stay in that order, because they select a different closed generic type from the
 // one-operand invoker used for the truth test.
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 // The operands are passed after a null target because the operator is static. This keeps the
 // three-argument Invoke path that a graph uses for a binary operator.
-invoker.Invoke((object)null, (object)baseObj1, (object)baseObj2);
+invoker.Invoke(null, baseObj1, baseObj2);
 // This keeps the target-only overload for the two-operand invoker, for the same reason as in the
 // truth-test stub.
-invoker.Invoke((object)null);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameCore_UI_UI_Base_op_Inequality()
@@ -62,9 +62,9 @@ UnityEngine.Object baseObj2 = null;
 // Inequality gets its own stub because != is a separate operator method. Preserving == does not
 // keep != alive.
 bool flag = baseObj1 != baseObj2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)baseObj1, (object)baseObj2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, baseObj1, baseObj2);
+invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The stubs repeat the same three shapes (truth test, equality, inequality) for each
@@ -80,9 +80,9 @@ UnityEngine.Object g = null;
 // per type listed for the graphs. Merging them would be harmless for code generation, but it would
 // break the one-name-per-operator layout.
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameCore_UI_UI_EventHandler_op_Equality()
@@ -92,9 +92,9 @@ UnityEngine.Object eventHandler2 = null;
 // The result is never read. Discarding it is fine because the compiler still has to emit the
 // operator call.
 bool result = eventHandler1 == eventHandler2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)eventHandler1, (object)eventHandler2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, eventHandler1, eventHandler2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void GameCore_UI_UI_EventHandler_op_Inequality()
@@ -102,9 +102,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object eventHandler1 = null;
 UnityEngine.Object eventHandler2 = null;
 bool flag = eventHandler1 != eventHandler2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)eventHandler1, (object)eventHandler2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, eventHandler1, eventHandler2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextContainer_op_Implicit()
@@ -113,9 +113,9 @@ UnityEngine.Object g = null;
 // Text components follow the same pattern. Their null test also goes through UnityEngine.Object's
 // conversion, so a destroyed component tests false here just as it would in a graph.
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextContainer_op_Equality()
@@ -125,9 +125,9 @@ UnityEngine.Object textContainer2 = null;
 // Comparing two nulls is enough, because code generation depends on the static types, not on the
 // runtime values.
 bool result = textContainer1 == textContainer2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)textContainer1, (object)textContainer2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, textContainer1, textContainer2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
@@ -135,18 +135,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object textContainer1 = null;
 UnityEngine.Object textContainer2 = null;
 bool flag = textContainer1 != textContainer2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)textContainer1, (object)textContainer2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, textContainer1, textContainer2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
@@ -154,9 +154,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object textMeshPro1 = null;
 UnityEngine.Object textMeshPro2 = null;
 bool result = textMeshPro1 == textMeshPro2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)textMeshPro1, (object)textMeshPro2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, textMeshPro1, textMeshPro2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
@@ -164,18 +164,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object textMeshPro1 = null;
 UnityEngine.Object textMeshPro2 = null;
 bool flag = textMeshPro1 != textMeshPro2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)textMeshPro1, (object)textMeshPro2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, textMeshPro1, textMeshPro2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
@@ -183,9 +183,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object meshProUgui1 = null;
 UnityEngine.Object meshProUgui2 = null;
 bool result = meshProUgui1 == meshProUgui2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)meshProUgui1, (object)meshProUgui2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, meshProUgui1, meshProUgui2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
@@ -193,18 +193,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object meshProUgui1 = null;
 UnityEngine.Object meshProUgui2 = null;
 bool flag = meshProUgui1 != meshProUgui2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)meshProUgui1, (object)meshProUgui2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, meshProUgui1, meshProUgui2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Equality()
@@ -212,9 +212,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmp_Asset1 = null;
 UnityEngine.Object tmp_Asset2 = null;
 bool result = tmp_Asset1 == tmp_Asset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmp_Asset1, (object)tmp_Asset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmp_Asset1, tmp_Asset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Inequality()
@@ -222,18 +222,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmp_Asset1 = null;
 UnityEngine.Object tmp_Asset2 = null;
 bool flag = tmp_Asset1 != tmp_Asset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmp_Asset1, (object)tmp_Asset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmp_Asset1, tmp_Asset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Equality()
@@ -241,9 +241,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpColorGradient1 = null;
 UnityEngine.Object tmpColorGradient2 = null;
 bool result = tmpColorGradient1 == tmpColorGradient2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpColorGradient1, (object)tmpColorGradient2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpColorGradient1, tmpColorGradient2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Inequality()
@@ -251,18 +251,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpColorGradient1 = null;
 UnityEngine.Object tmpColorGradient2 = null;
 bool flag = tmpColorGradient1 != tmpColorGradient2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpColorGradient1, (object)tmpColorGradient2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpColorGradient1, tmpColorGradient2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Equality()
@@ -270,9 +270,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpDropdown1 = null;
 UnityEngine.Object tmpDropdown2 = null;
 bool result = tmpDropdown1 == tmpDropdown2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpDropdown1, (object)tmpDropdown2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpDropdown1, tmpDropdown2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Inequality()
@@ -280,18 +280,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpDropdown1 = null;
 UnityEngine.Object tmpDropdown2 = null;
 bool flag = tmpDropdown1 != tmpDropdown2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpDropdown1, (object)tmpDropdown2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpDropdown1, tmpDropdown2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Equality()
@@ -299,9 +299,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpFontAsset1 = null;
 UnityEngine.Object tmpFontAsset2 = null;
 bool result = tmpFontAsset1 == tmpFontAsset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpFontAsset1, (object)tmpFontAsset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpFontAsset1, tmpFontAsset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
@@ -309,18 +309,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpFontAsset1 = null;
 UnityEngine.Object tmpFontAsset2 = null;
 bool flag = tmpFontAsset1 != tmpFontAsset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpFontAsset1, (object)tmpFontAsset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpFontAsset1, tmpFontAsset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
@@ -328,9 +328,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpInputField1 = null;
 UnityEngine.Object tmpInputField2 = null;
 bool result = tmpInputField1 == tmpInputField2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpInputField1, (object)tmpInputField2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpInputField1, tmpInputField2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
@@ -338,18 +338,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpInputField1 = null;
 UnityEngine.Object tmpInputField2 = null;
 bool flag = tmpInputField1 != tmpInputField2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpInputField1, (object)tmpInputField2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpInputField1, tmpInputField2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
@@ -357,9 +357,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpInputValidator1 = null;
 UnityEngine.Object tmpInputValidator2 = null;
 bool result = tmpInputValidator1 == tmpInputValidator2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpInputValidator1, (object)tmpInputValidator2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpInputValidator1, tmpInputValidator2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
@@ -367,18 +367,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpInputValidator1 = null;
 UnityEngine.Object tmpInputValidator2 = null;
 bool flag = tmpInputValidator1 != tmpInputValidator2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpInputValidator1, (object)tmpInputValidator2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpInputValidator1, tmpInputValidator2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
@@ -386,9 +386,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object importerWindow1 = null;
 UnityEngine.Object importerWindow2 = null;
 bool result = importerWindow1 == importerWindow2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)importerWindow1, (object)importerWindow2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, importerWindow1, importerWindow2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
@@ -396,18 +396,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object importerWindow1 = null;
 UnityEngine.Object importerWindow2 = null;
 bool flag = importerWindow1 != importerWindow2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)importerWindow1, (object)importerWindow2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, importerWindow1, importerWindow2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -415,9 +415,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object scrollbarEventHandler1 = null;
 UnityEngine.Object scrollbarEventHandler2 = null;
 bool result = scrollbarEventHandler1 == scrollbarEventHandler2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)scrollbarEventHandler1, (object)scrollbarEventHandler2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, scrollbarEventHandler1, scrollbarEventHandler2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -425,18 +425,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object scrollbarEventHandler1 = null;
 UnityEngine.Object scrollbarEventHandler2 = null;
 bool flag = scrollbarEventHandler1 != scrollbarEventHandler2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)scrollbarEventHandler1, (object)scrollbarEventHandler2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, scrollbarEventHandler1, scrollbarEventHandler2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
@@ -444,9 +444,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSelectionCaret1 = null;
 UnityEngine.Object tmpSelectionCaret2 = null;
 bool result = tmpSelectionCaret1 == tmpSelectionCaret2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSelectionCaret1, (object)tmpSelectionCaret2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSelectionCaret1, tmpSelectionCaret2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -454,18 +454,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSelectionCaret1 = null;
 UnityEngine.Object tmpSelectionCaret2 = null;
 bool flag = tmpSelectionCaret1 != tmpSelectionCaret2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSelectionCaret1, (object)tmpSelectionCaret2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSelectionCaret1, tmpSelectionCaret2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Equality()
@@ -473,9 +473,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSettings1 = null;
 UnityEngine.Object tmpSettings2 = null;
 bool result = tmpSettings1 == tmpSettings2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSettings1, (object)tmpSettings2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSettings1, tmpSettings2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality()
@@ -483,18 +483,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSettings1 = null;
 UnityEngine.Object tmpSettings2 = null;
 bool flag = tmpSettings1 != tmpSettings2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSettings1, (object)tmpSettings2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSettings1, tmpSettings2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
@@ -502,9 +502,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSpriteAnimator1 = null;
 UnityEngine.Object tmpSpriteAnimator2 = null;
 bool result = tmpSpriteAnimator1 == tmpSpriteAnimator2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSpriteAnimator1, (object)tmpSpriteAnimator2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSpriteAnimator1, tmpSpriteAnimator2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
@@ -512,18 +512,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSpriteAnimator1 = null;
 UnityEngine.Object tmpSpriteAnimator2 = null;
 bool flag = tmpSpriteAnimator1 != tmpSpriteAnimator2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSpriteAnimator1, (object)tmpSpriteAnimator2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSpriteAnimator1, tmpSpriteAnimator2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
@@ -531,9 +531,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSpriteAsset1 = null;
 UnityEngine.Object tmpSpriteAsset2 = null;
 bool result = tmpSpriteAsset1 == tmpSpriteAsset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSpriteAsset1, (object)tmpSpriteAsset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSpriteAsset1, tmpSpriteAsset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
@@ -541,18 +541,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSpriteAsset1 = null;
 UnityEngine.Object tmpSpriteAsset2 = null;
 bool flag = tmpSpriteAsset1 != tmpSpriteAsset2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSpriteAsset1, (object)tmpSpriteAsset2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSpriteAsset1, tmpSpriteAsset2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -560,9 +560,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpStyleSheet1 = null;
 UnityEngine.Object tmpStyleSheet2 = null;
 bool result = tmpStyleSheet1 == tmpStyleSheet2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpStyleSheet1, (object)tmpStyleSheet2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpStyleSheet1, tmpStyleSheet2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -570,18 +570,18 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpStyleSheet1 = null;
 UnityEngine.Object tmpStyleSheet2 = null;
 bool flag = tmpStyleSheet1 != tmpStyleSheet2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpStyleSheet1, (object)tmpStyleSheet2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpStyleSheet1, tmpStyleSheet2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality()
@@ -589,9 +589,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSubMesh1 = null;
 UnityEngine.Object tmpSubMesh2 = null;
 bool result = tmpSubMesh1 == tmpSubMesh2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSubMesh1, (object)tmpSubMesh2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSubMesh1, tmpSubMesh2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -599,9 +599,9 @@ invoker.Invoke((object)null);
 UnityEngine.Object tmpSubMesh1 = null;
 UnityEngine.Object tmpSubMesh2 = null;
 bool flag = tmpSubMesh1 != tmpSubMesh2;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)tmpSubMesh1, (object)tmpSubMesh2);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+invoker.Invoke(null, tmpSubMesh1, tmpSubMesh2);
+invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
@@ -611,9 +611,9 @@ invoker.Invoke((object)null);
 // compiled just in time.
 UnityEngine.Object g = null;
 bool flag = (bool)g;
-StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
-invoker.Invoke((object)null, (object)g);
-invoker.Invoke((object)null);
+StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+invoker.Invoke(null, g);
+invoker.Invoke(null);
 		}
 	}
 }

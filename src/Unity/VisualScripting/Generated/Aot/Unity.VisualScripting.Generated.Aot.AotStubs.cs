@@ -36,10 +36,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // create new generic instantiations at run time. The constructor argument is left at
             // default because only the type instantiation matters here.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            // The (object) cast fixes which Invoke overload the leading null resolves to. That
+            // The leading null is the target, the operator being static. That Invoke
             // overload takes a target followed by both operands, so its typed form is compiled for
             // this invoker.
-            invoker.Invoke((object)null, to, ti);
+            invoker.Invoke(null, to, ti);
             // A call with a single argument binds to a different Invoke overload. Calling both
             // forms keeps each one compiled for this invoker type, so dropping either call can
             // leave one invocation path without generated code.
@@ -57,7 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object ti = null;
             var result = to != ti;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, to, ti);
+            invoker.Invoke(null, to, ti);
             invoker.Invoke(null);
         }
 
@@ -73,7 +73,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // bool would reference the same operator only if it compiled to this conversion.
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // a base or boxed type would preserve a different instantiation from the one graphs
             // call.
             var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -687,7 +687,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object v = null;
             var result = (bool)v;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, v);
+            invoker.Invoke(null, v);
             invoker.Invoke(null);
         }
 
@@ -702,7 +702,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs == rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
 
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object rhs = null;
             var result = lhs != rhs;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-            invoker.Invoke((object)null, lhs, rhs);
+            invoker.Invoke(null, lhs, rhs);
             invoker.Invoke(null);
         }
     }
