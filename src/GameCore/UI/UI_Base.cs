@@ -19,9 +19,7 @@ namespace GameCore.UI
 
         private GameObject getElement(Define.Scene_Game type)
         {
-            GameObject obj = new GameObject();
-
-            return obj;
+            return new GameObject();
         }
     }
 }
