@@ -1,6 +1,5 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-    using System.Reflection;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.Linq;
